@@ -1,0 +1,65 @@
+using System;
+
+namespace RalvaFen
+{
+    public static class CNumber
+    {
+        #region Number
+        public static bool IsNumeric(string value)
+        {
+            if ((null != value & !string.IsNullOrEmpty(value)) && "" != value)
+            {
+                int intIdx = 0;
+
+                foreach (char c in value)
+                {
+                    if (char.IsNumber(c) == false)
+                    {
+                        // Only the first character may be a non-digit, and then only '-', so "-12"
+                        // passes and "1-2" fails.
+                        if (intIdx == 0)
+                        {
+                            if ('-' != c)
+                            {
+                                return false;
+                            }
+                        }
+                        else
+                        {
+                            return false;
+                        }
+                    }
+                    intIdx++;
+                }
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        #endregion //Number
+
+        #region StringToInteger
+        public static int StringToInt(string sData)
+        {
+            int reValue = 0;
+
+            // Null, empty and non-numeric text all give zero.
+            if (false == IsNumeric(sData))
+            {
+                reValue = 0;
+                return reValue;
+            }
+            else
+            {
+                // Text with more digits than Int32 can hold still passes the check, and
+                // Convert.ToInt32 then throws OverflowException.
+                reValue = Convert.ToInt32(sData);
+            }
+
+            return reValue;
+        }
+        #endregion
+    }
+}
