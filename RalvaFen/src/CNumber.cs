@@ -7,7 +7,7 @@ namespace RalvaFen
         #region Number
         public static bool IsNumeric(string value)
         {
-            if ((null != value & !string.IsNullOrEmpty(value)) && "" != value)
+            if (!string.IsNullOrEmpty(value))
             {
                 int intIdx = 0;
 
