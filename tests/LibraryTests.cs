@@ -21,13 +21,14 @@ namespace Tests
         }
 
         [Fact]
-        public void StringToInt_ConvertsNumbersGivesZeroOtherwiseAndThrowsOnOverflow()
+        public void StringToInt_ConvertsNumbersAndGivesZeroOtherwise()
         {
             Assert.Equal(42, CNumber.StringToInt("42"));
             Assert.Equal(-42, CNumber.StringToInt("-42"));
             Assert.Equal(0, CNumber.StringToInt("abc"));
             Assert.Equal(0, CNumber.StringToInt(null));
-            Assert.Throws<OverflowException>(() => CNumber.StringToInt("99999999999"));
+            Assert.Equal(0, CNumber.StringToInt("99999999999"));
+            Assert.Equal(0, CNumber.StringToInt("-"));
         }
 
         [Fact]
@@ -47,6 +48,7 @@ namespace Tests
             Assert.Equal(CCommand.Command.Login, CGlobal.g_Command.StrIntToType("8"));
             Assert.Equal(CCommand.Command.None, CGlobal.g_Command.StrIntToType("Login"));
             Assert.Equal(CCommand.Command.None, CGlobal.g_Command.StrIntToType(""));
+            Assert.Equal(CCommand.Command.None, CGlobal.g_Command.StrIntToType("-"));
         }
 
         [Fact]

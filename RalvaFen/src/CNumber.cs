@@ -45,7 +45,7 @@ namespace RalvaFen
         {
             int reValue = 0;
 
-            // Null, empty and non-numeric text all give zero.
+            // Null, empty and non-numeric text, a lone '-' and numbers past Int32 all give zero.
             if (false == IsNumeric(sData))
             {
                 reValue = 0;
@@ -53,9 +53,9 @@ namespace RalvaFen
             }
             else
             {
-                // Text with more digits than Int32 can hold still passes the check, and
-                // Convert.ToInt32 then throws OverflowException.
-                reValue = Convert.ToInt32(sData);
+                // The check also passes a lone '-', digits beyond Int32 and digits from other
+                // scripts, which int.TryParse then turns into zero.
+                int.TryParse(sData, out reValue);
             }
 
             return reValue;

@@ -23,8 +23,8 @@ namespace SocketGlobal
             if (RalvaFen.CNumber.IsNumeric(sData) == true)
             {
                 // Numbers outside the enum still cast without error and yield an undefined Command
-                // value.
-                nCommand = (Command)Convert.ToInt32(sData);
+                // value; text that StringToInt turns into zero gives None.
+                nCommand = (Command)RalvaFen.CNumber.StringToInt(sData);
             }
 
             return nCommand;
